@@ -1,0 +1,45 @@
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using Talrorex.Components.HttpClient.Documents.Models;
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+
+namespace Talrorex.Components.HttpClient.Documents.Models {
+    /// <summary>
+    /// Resource class for "ReadWorkItemVersion" action.
+    /// </summary>
+    [GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public partial class ReadWorkItemVersionResponseWebApiResponse : IParsable {
+        /// <summary>Gets/Sets the result property value. Defines the result.</summary>
+        public ReadWorkItemVersionResponse? Result { get; set; }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        /// <returns>A <see cref="ReadWorkItemVersionResponseWebApiResponse"/></returns>
+        public static ReadWorkItemVersionResponseWebApiResponse CreateFromDiscriminatorValue(IParseNode parseNode) {
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            return new ReadWorkItemVersionResponseWebApiResponse();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            return new Dictionary<string, Action<IParseNode>> {
+                {"result", n => { Result = n.GetObjectValue<ReadWorkItemVersionResponse>(ReadWorkItemVersionResponse.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            writer.WriteObjectValue<ReadWorkItemVersionResponse>("result", Result);
+        }
+    }
+}
+#pragma warning restore CS1591

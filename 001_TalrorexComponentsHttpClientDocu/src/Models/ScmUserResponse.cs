@@ -1,0 +1,39 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+namespace Talrorex.Components.HttpClient.Documents.Models {
+    [GeneratedCode("Kiota", "1.0.0")]
+    public class ScmUserResponse : IParsable {
+        public string? Name { get; set; }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static ScmUserResponse CreateFromDiscriminatorValue(IParseNode parseNode) {
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            return new ScmUserResponse();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            return new Dictionary<string, Action<IParseNode>> {
+                { "name", n => { Name = n.GetStringValue(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            writer.WriteStringValue("name", Name);
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Talrorex.Components.HttpClient.Documents.Models.ScmUserResponse"/> and sets the default values.
+        /// </summary>
+        public ScmUserResponse() {
+        }
+    }
+}

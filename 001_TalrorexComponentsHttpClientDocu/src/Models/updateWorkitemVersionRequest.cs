@@ -1,0 +1,62 @@
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+namespace Talrorex.Components.HttpClient.Documents.Models {
+    #pragma warning disable CS1591
+    [GeneratedCode("Kiota", "1.0.0")]
+    public class UpdateWorkitemVersionRequest : IParsable {
+        /// <summary>The Description property</summary>
+        public string? Description { get; set; }
+        /// <summary>The ProjectId property</summary>
+        public long? ProjectId { get; set; }
+        /// <summary>The TagIds property</summary>
+        public List<long?>? TagIds { get; set; }
+        /// <summary>The TenantId property</summary>
+        public long? TenantId { get; set; }
+        /// <summary>The Version property</summary>
+        public long? Version { get; set; }
+        /// <summary>The WorkItemId property</summary>
+        public long? WorkItemId { get; set; }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Talrorex.Components.HttpClient.Documents.Models.UpdateWorkitemVersionRequest"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Talrorex.Components.HttpClient.Documents.Models.UpdateWorkitemVersionRequest CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            return new global::Talrorex.Components.HttpClient.Documents.Models.UpdateWorkitemVersionRequest();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            return new Dictionary<string, Action<IParseNode>> {
+                {"description", n => { Description = n.GetStringValue(); } },
+                {"projectId", n => { ProjectId = n.GetLongValue(); } },
+                {"tagIds", n => { TagIds = n.GetCollectionOfPrimitiveValues<long?>()?.AsList(); } },
+                {"tenantId", n => { TenantId = n.GetLongValue(); } },
+                {"version", n => { Version = n.GetLongValue(); } },
+                {"workItemId", n => { WorkItemId = n.GetLongValue(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            writer.WriteStringValue("description", Description);
+            writer.WriteLongValue("projectId", ProjectId);
+            writer.WriteCollectionOfPrimitiveValues<long?>("tagIds", TagIds);
+            writer.WriteLongValue("tenantId", TenantId);
+            writer.WriteLongValue("version", Version);
+            writer.WriteLongValue("workItemId", WorkItemId);
+        }
+    }
+}

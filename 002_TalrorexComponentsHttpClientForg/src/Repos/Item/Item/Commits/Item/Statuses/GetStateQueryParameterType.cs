@@ -1,0 +1,32 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.Runtime.Serialization;
+namespace Talrorex.Components.HttpClient.Forgejo.Repos.Item.Item.Commits.Item.Statuses {
+    // Status state filter. There are five lowercase states, and "error" and "failure" are separate
+    // values.
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public enum GetStateQueryParameterType
+    #pragma warning restore CS1591
+    {
+        [EnumMember(Value = "pending")]
+        #pragma warning disable CS1591
+        Pending,
+        #pragma warning restore CS1591
+        [EnumMember(Value = "success")]
+        #pragma warning disable CS1591
+        Success,
+        #pragma warning restore CS1591
+        [EnumMember(Value = "error")]
+        #pragma warning disable CS1591
+        Error,
+        #pragma warning restore CS1591
+        [EnumMember(Value = "failure")]
+        #pragma warning disable CS1591
+        Failure,
+        #pragma warning restore CS1591
+        [EnumMember(Value = "warning")]
+        #pragma warning disable CS1591
+        Warning,
+        #pragma warning restore CS1591
+    };
+}

@@ -1,0 +1,28 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.Runtime.Serialization;
+namespace Talrorex.Components.HttpClient.Forgejo.Repos.Item.Item.Notifications {
+    // The same four subject strings as the top-level notification filter, kept as a separate type
+    // in this namespace.
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public enum GetSubjectTypeQueryParameterType
+    #pragma warning restore CS1591
+    {
+        [EnumMember(Value = "issue")]
+        #pragma warning disable CS1591
+        Issue,
+        #pragma warning restore CS1591
+        [EnumMember(Value = "pull")]
+        #pragma warning disable CS1591
+        Pull,
+        #pragma warning restore CS1591
+        [EnumMember(Value = "commit")]
+        #pragma warning disable CS1591
+        Commit,
+        #pragma warning restore CS1591
+        [EnumMember(Value = "repository")]
+        #pragma warning disable CS1591
+        Repository,
+        #pragma warning restore CS1591
+    };
+}
