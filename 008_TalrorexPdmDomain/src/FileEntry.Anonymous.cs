@@ -26,4 +26,7 @@ public sealed record FileEntry(
     UserInfo DeletedBy,
     FileVersion Latest,
     FileVersion Current
-);
+)
+{
+    public bool IsLocked => LockedBy is not null;
+}

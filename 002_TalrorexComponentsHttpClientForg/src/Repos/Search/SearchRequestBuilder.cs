@@ -48,7 +48,7 @@ namespace Talrorex.Components.HttpClient.Forgejo.Repos.Search {
         public RequestInformation ToGetRequestInformation(Action<RequestConfiguration<global::Talrorex.Components.HttpClient.Forgejo.Repos.Search.SearchRequestBuilder.SearchRequestBuilderGetQueryParameters>> requestConfiguration = default) {
             var requestInfo = new RequestInformation(Method.GET, UrlTemplate, PathParameters);
             requestInfo.Configure(requestConfiguration);
-            requestInfo.Headers.TryAdd(RequestInformation.AcceptHeader, "application/json");
+            requestInfo.Headers.TryAdd("Accept", "application/json");
             return requestInfo;
         }
         /// <summary>

@@ -95,10 +95,10 @@ namespace Talrorex.Components.HttpClient.Identity.Identity.Settings {
         public RequestInformation ToPutRequestInformation(global::Talrorex.Components.HttpClient.Identity.Models.UpdateUserSettingsRequest body, Action<RequestConfiguration<Microsoft.Kiota.Abstractions.DefaultQueryParameters>> requestConfiguration = default) {
             // The same null guard applies when the request is built without sending it.
             _ = body ?? throw new ArgumentNullException(nameof(body));
-            var requestInfo = new RequestInformation(Method.CONNECT, UrlTemplate, PathParameters);
+            var requestInfo = new RequestInformation(Method.PUT, UrlTemplate, PathParameters);
             // Caller headers and options are applied before the Accept default, so a caller value
             // takes precedence.
-            global::Microsoft.Kiota.Abstractions.RequestConfigurationExtensions.Configure(requestInfo, requestConfiguration);
+            requestInfo.Configure(requestConfiguration);
             // TryAdd keeps an existing Accept header. Otherwise JSON is preferred over text/plain
             // at weight 0.9.
             requestInfo.Headers.TryAdd("Accept", "application/json, text/plain;q=0.9");

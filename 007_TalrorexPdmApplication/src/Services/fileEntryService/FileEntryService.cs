@@ -32,7 +32,7 @@ public sealed class FileEntryService : IFileEntryService
             .Bind(GetOpenedDocuments)
             .Bind(GetDocumentsTree)
             .Bind(UpdateEntries)
-            .Map(_ => UnitResult.Success<ApiError>());
+            .Bind(_ => UnitResult.Success<ApiError>());
     }
 
     private Result<UpdateFileEntriesInfo, ApiError> GetOpenedDocuments(UpdateFileEntriesInfo info)

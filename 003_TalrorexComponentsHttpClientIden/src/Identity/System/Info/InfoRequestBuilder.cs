@@ -55,7 +55,7 @@ namespace Talrorex.Components.HttpClient.Identity.Identity.System.Info {
             var requestInfo = new RequestInformation(Method.GET, UrlTemplate, PathParameters);
             // Caller configuration runs before the Accept default, so the caller's Accept header
             // survives.
-            global::Microsoft.Kiota.Abstractions.RequestConfigurationExtensions.Configure(requestInfo, requestConfiguration);
+            requestInfo.Configure(requestConfiguration);
             // JSON is preferred, with text/plain accepted at weight 0.9. TryAdd leaves an existing
             // value alone.
             requestInfo.Headers.TryAdd("Accept", "application/json, text/plain;q=0.9");

@@ -63,7 +63,7 @@ namespace Talrorex.Components.HttpClient.Identity.Identity.Users.Activate {
             var requestInfo = new RequestInformation(Method.POST, UrlTemplate, PathParameters);
             // Configuration is applied before the default Accept header so that caller-supplied
             // headers take precedence.
-            global::Microsoft.Kiota.Abstractions.RequestConfigurationExtensions.Configure(requestInfo, requestConfiguration);
+            requestInfo.Configure(requestConfiguration);
             // TryAdd does not replace an existing Accept header. JSON is preferred over text/plain
             // at weight 0.9.
             requestInfo.Headers.TryAdd("Accept", "application/json, text/plain;q=0.9");

@@ -62,7 +62,7 @@ namespace Talrorex.Components.HttpClient.Identity.Identity.Users.Delete {
             var requestInfo = new RequestInformation(Method.DELETE, UrlTemplate, PathParameters);
             // Caller headers and options are applied first, so the Accept default below only fills
             // a gap.
-            global::Microsoft.Kiota.Abstractions.RequestConfigurationExtensions.Configure(requestInfo, requestConfiguration);
+            requestInfo.Configure(requestConfiguration);
             // TryAdd keeps any Accept value the caller already set.
             requestInfo.Headers.TryAdd("Accept", "application/json, text/plain;q=0.9");
             // The DeleteUserRequest is written as JSON by the adapter's serialization writer

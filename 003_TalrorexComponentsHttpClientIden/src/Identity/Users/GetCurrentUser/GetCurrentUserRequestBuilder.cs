@@ -53,7 +53,7 @@ namespace Talrorex.Components.HttpClient.Identity.Identity.Users.GetCurrentUser 
             var requestInfo = new RequestInformation(Method.GET, UrlTemplate, PathParameters);
             // Configuration runs first so that the following TryAdd cannot override an Accept
             // header the caller has set.
-            global::Microsoft.Kiota.Abstractions.RequestConfigurationExtensions.Configure(requestInfo, requestConfiguration);
+            requestInfo.Configure(requestConfiguration);
             // JSON is preferred, and text/plain is accepted at weight 0.9.
             requestInfo.Headers.TryAdd("Accept", "application/json, text/plain;q=0.9");
             return requestInfo;

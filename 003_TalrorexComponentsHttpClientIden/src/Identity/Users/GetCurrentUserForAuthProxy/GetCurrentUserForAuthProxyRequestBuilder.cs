@@ -49,7 +49,7 @@ namespace Talrorex.Components.HttpClient.Identity.Identity.Users.GetCurrentUserF
             // No Accept header is added here, unlike the JSON operations. Any content negotiation
             // relies on headers the caller supplies through requestConfiguration.
             var requestInfo = new RequestInformation(Method.GET, UrlTemplate, PathParameters);
-            global::Microsoft.Kiota.Abstractions.RequestConfigurationExtensions.Configure(requestInfo, requestConfiguration);
+            requestInfo.Configure(requestConfiguration);
             // No body is attached, since this is a plain GET.
             return requestInfo;
         }

@@ -63,7 +63,7 @@ namespace Talrorex.Components.HttpClient.Identity.Identity.Users.GetProjectUsers
             var requestInfo = new RequestInformation(Method.POST, UrlTemplate, PathParameters);
             // Caller configuration is applied before the default Accept header. Because TryAdd
             // leaves an existing value in place, an Accept header set by the caller wins.
-            global::Microsoft.Kiota.Abstractions.RequestConfigurationExtensions.Configure(requestInfo, requestConfiguration);
+            requestInfo.Configure(requestConfiguration);
             // JSON is preferred, and plain text is accepted at the lower weight 0.9.
             requestInfo.Headers.TryAdd("Accept", "application/json, text/plain;q=0.9");
             // The body is serialized as JSON through the adapter's serialization writer factory,
