@@ -149,7 +149,10 @@ public class Scm
         var repo = RepoPath(tenantId, projectId);
         var session = State.Sessions.FirstOrDefault(s =>
             s.TenantId == tenantId && s.ProjectId == projectId && s.BranchName == branch && s.UserId == caller.Id);
-        if (session == null || TryGit(repo, "rev-parse", "-q", "--verify", "refs/heads/" + branch) == null)
+        // The add-in may push to a branch of its own naming without starting a session; a branch
+        // started by another user's session stays theirs.
+        if ((session == null && State.Sessions.Any(s => s.BranchName == branch))
+            || TryGit(repo, "rev-parse", "-q", "--verify", "refs/heads/" + branch) == null)
             throw new HttpError(404, $"no upload session with branch '{branch}'");
 
         Sync(tenantId, projectId, null, null); // main as it was, in case it moved outside a session
@@ -174,7 +177,7 @@ public class Scm
             entry.CheckedOutOn = null;
         }
         Git(repo, null, "branch", "-D", branch);
-        State.Sessions.Remove(session);
+        if (session != null) State.Sessions.Remove(session);
         Save();
     }
 

@@ -156,6 +156,73 @@ public sealed class FileEntryBuilder
     }
 
 
+    /// <summary>
+    /// One entry per path known on disk, on the server or by its local blob, with every folder
+    /// above it; each document of the tree is joined to the entry at its relative path.
+    /// </summary>
+    public (IReadOnlyDictionary<FileEntry, IReadOnlyCollection<FileEntry>> FileEntries, Tree<TreeItem> Tree) Build()
+    {
+        var existing = new HashSet<string>(_existingEntries);
+        var latestByPath = _latestEntryVersions.GroupBy(version => ToLocalPath(version.Path))
+            .ToDictionary(group => group.Key, group => group.First());
+        // A blob shared by several entries goes to the entry at the blob's own path first.
+        var currentByPath = FileBlobs
+            .Select(blob => (blob.Path, Version: _currentEntryVersions
+                .Where(version => version.Version?.BlobSha == blob.Blob)
+                .OrderByDescending(version => ToLocalPath(version.Path) == blob.Path)
+                .FirstOrDefault()))
+            .Where(pair => pair.Version != null)
+            .GroupBy(pair => pair.Path)
+            .ToDictionary(group => group.Key, group => group.First().Version!);
+        var localByPath = _localChanges.GroupBy(file => file.Path).ToDictionary(group => group.Key, group => group.First().Status);
+        var remoteByPath = _remoteChanges.GroupBy(file => file.Path).ToDictionary(group => group.Key, group => group.First().Status);
+        var itemsByPath = _documentsTree.Items.GroupBy(GetRelativePath).ToDictionary(group => group.Key, group => group.AsIReadOnly());
+
+        var filePaths = existing.Concat(latestByPath.Keys).Concat(currentByPath.Keys).Distinct().AsIReadOnly();
+        // Every path that stands above another is a folder, as are the server's folders.
+        var folderPaths = new HashSet<string>(filePaths.SelectMany(path =>
+        {
+            var segments = path.Split(Path.DirectorySeparatorChar);
+            return Enumerable.Range(1, segments.Length - 1)
+                .Select(count => string.Join(Path.DirectorySeparatorChar.ToString(), segments.Take(count)));
+        }));
+        folderPaths.UnionWith(latestByPath.Where(kvp => !kvp.Value.IsFile).Select(kvp => kvp.Key));
+
+        var entries = filePaths.Concat(folderPaths).Distinct().Select(path =>
+        {
+            latestByPath.TryGetValue(path, out var latest);
+            currentByPath.TryGetValue(path, out var current);
+            var fullPath = Path.Combine(_projectDirectory, path);
+            var status = ResolveStatus(existing.Contains(path), current, latest,
+                localByPath.TryGetValue(path, out var localStatus) ? localStatus : null,
+                remoteByPath.TryGetValue(path, out var remoteStatus) ? remoteStatus : null,
+                _openedDocuments.FirstOrDefault(document => string.Equals(document, fullPath, StringComparison.OrdinalIgnoreCase)),
+                _windowOpenedDocuments.FirstOrDefault(document => string.Equals(document, fullPath, StringComparison.OrdinalIgnoreCase)));
+            var version = latest ?? current;
+            var userStatus = version?.UserStatus;
+            return new FileEntry(Path.GetFileName(path), path, Path.GetDirectoryName(path) ?? string.Empty, fullPath, status,
+                itemsByPath.TryGetValue(path, out var items) ? items : Array.Empty<TreeItem>(),
+                folderPaths.Contains(path), version?.Id, version?.TenantId, version?.ProjectId, version?.WorkItemId,
+                GetUserInfo(userStatus?.CreatedBy, userStatus?.CreatedOn),
+                GetUserInfo(userStatus?.CheckedOutBy, userStatus?.CheckedOutOn),
+                GetUserInfo(userStatus?.LockedBy, userStatus?.LockedOn),
+                GetUserInfo(userStatus?.ModifiedBy, userStatus?.ModifiedOn),
+                null, latest?.Version, current?.Version);
+        }).AsIReadOnly();
+
+        foreach (var entry in entries)
+        {
+            foreach (var item in entry.TreeItems)
+            {
+                item.FileEntry = entry;
+            }
+        }
+
+        return (GetTree(entries), _documentsTree);
+    }
+
+    private static string ToLocalPath(string path) => path.Replace(Path.AltDirectorySeparatorChar, Path.DirectorySeparatorChar);
+
     private IReadOnlyDictionary<FileEntry, IReadOnlyCollection<FileEntry>> GetTree(IReadOnlyCollection<FileEntry> entries)
     {
         var direct = new Dictionary<FileEntry, List<FileEntry>>();
