@@ -2,6 +2,7 @@ using GalaSoft.MvvmLight;
 using Talrorex.Pdm.Application.Extensions;
 using Talrorex.Pdm.Application.UseCases.CheckOut;
 using Talrorex.Pdm.Application.UseCases.UndoCheckout;
+using Talrorex.Pdm.Application.UseCases.UpdateToLatestVersion;
 using Talrorex.Pdm.Application.UseCases.UserFileOpen;
 using Talrorex.Pdm.Domain;
 using Talrorex.Mediator;
@@ -20,6 +21,7 @@ namespace Talrorex.Pdm.Presentation.ViewModels
         public ProjectSelectorViewModel ProjectSelectorViewModel { get; }
         public PropertiesViewModel PropertiesViewModel { get; }
         public FireTaskRelayCommand CheckOutCommand { get; }
+        public FireTaskRelayCommand UpdateToLatestVersionCommand { get; }
         public FireTaskRelayCommand UndoCheckOutCommand { get; }
         public FireTaskRelayCommand OpenFileCommand { get; }
 
@@ -34,6 +36,7 @@ namespace Talrorex.Pdm.Presentation.ViewModels
                 OpenFileCommand.RaiseCanExecuteChanged();
                 UndoCheckOutCommand.RaiseCanExecuteChanged();
                 CheckOutCommand.RaiseCanExecuteChanged();
+                UpdateToLatestVersionCommand.RaiseCanExecuteChanged();
                 UpdateProperties(_treeItemViewModel);
             }
         }
@@ -58,13 +61,16 @@ namespace Talrorex.Pdm.Presentation.ViewModels
                 // out or locked.
                 return selectedItem is { FileEntryId: not null, IsCheckedOut: false, LockedBy: null };
             });
+            // Only an outdated item on the server (bit 256) has a newer version to fetch.
+            UpdateToLatestVersionCommand = new FireTaskRelayCommand(() => mediator.Publish(new UpdateToLatestVersionEvent(new[] { SelectedItem.Path })),
+                () => SelectedItem is { FileEntryId: not null } && ((int)SelectedItem.Status & 256) != 0);
             UndoCheckOutCommand = new FireTaskRelayCommand(() => mediator.Publish(new UndoCheckOutEvent(new[] { SelectedItem.Path })),
                 () =>
             {
                 var selectedItem = SelectedItem;
                 return selectedItem is { FileEntryId: not null, IsCheckedOut: true, LockedBy: null };
             });
-            OpenFileCommand = new FireTaskRelayCommand(() => mediator.Publish(new UserFileOpenEvent(SelectedItem.Path)), () =>
+            OpenFileCommand = new FireTaskRelayCommand(() => mediator.Publish(new UserFileOpenEvent(SelectedItem.FullPath)), () =>
             {
                 // Opening needs bit 1 and neither bit 8 nor bit 128 (mask 136 = 128 + 8).
                 return SelectedItem is not null && ((int)SelectedItem.Status & 1) != 0 && ((int)SelectedItem.Status & 136) == 0;
