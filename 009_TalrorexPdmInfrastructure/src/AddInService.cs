@@ -5,7 +5,6 @@ using Talrorex.Pdm.Application.Extensions;
 using Talrorex.Pdm.Application.Services.Abstractions;
 using Talrorex.Pdm.Application.UseCases.OnActiveDocumentChanged;
 using Talrorex.Pdm.Application.UseCases.OnActiveDocumentSaved;
-using Talrorex.Pdm.Application.UseCases.OnDocumentAdded;
 using Talrorex.Pdm.Application.UseCases.OnFileClosed;
 using Talrorex.Pdm.Application.UseCases.OnFileOpen;
 using Talrorex.Pdm.Domain;

@@ -44,6 +44,8 @@ public class State
     public List<UploadSession> Sessions { get; set; } = new();
     public Dictionary<string, Grant> AccessTokens { get; set; } = new();
     public Dictionary<string, long> RefreshTokens { get; set; } = new();
+    /// <summary>Tags created through the Teams routes, as their callers sent them plus id, creator and date.</summary>
+    public List<JObject> Tags { get; set; } = new();
 }
 
 public class Entry

@@ -47,15 +47,15 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             if (result.IsFailure)
                 return result.MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: error is TokenError)).Map(
+                    Code: null,
+                    NeedLogin: error is TokenError)).Map(
                         result => ParseFileBlobs(result.Output));
 
             return result
                 .MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: false))
+                    Code: null,
+                    NeedLogin: false))
                 .Map(result => ParseFileBlobs(result.Output));
         }
 
@@ -68,8 +68,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             if (result.IsFailure)
                 return result.MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: error is TokenError)).Map(
+                    Code: null,
+                    NeedLogin: error is TokenError)).Map(
                         result => result.Output
                             .Split('\n')
                             .Select(line => line.TrimEnd('\r').Replace(Path.AltDirectorySeparatorChar, Path.DirectorySeparatorChar))
@@ -79,8 +79,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             return result
                 .MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: false))
+                    Code: null,
+                    NeedLogin: false))
                 .Map(result => result.Output
                     .Split('\n')
                     .Select(line => line.TrimEnd('\r').Replace(Path.AltDirectorySeparatorChar, Path.DirectorySeparatorChar))
@@ -103,8 +103,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
                 return result.MapError(error =>
                     new ApiError(
                         Message: error.Message,
-                        Status: null,
-                        IsTokenError: error is TokenError
+                        Code: null,
+                        NeedLogin: error is TokenError
                     )).Map(
                         result => result.Output.TrimEnd('\0')
                             .Split('\0')
@@ -138,15 +138,15 @@ namespace Talrorex.Pdm.Infrastructure.GitService
                                 };
 
                                 return new FileWithStatus(
-                                    FilePath: value,
+                                    Path: value,
                                     Status: changeStatus);
                             }).AsIReadOnly());
 
             return result
                 .MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: false))
+                    Code: null,
+                    NeedLogin: false))
                 .Map(result => result.Output.TrimEnd('\0')
                     .Split('\0')
                     .Where(line => !string.IsNullOrEmpty(line))
@@ -174,7 +174,7 @@ namespace Talrorex.Pdm.Infrastructure.GitService
                         };
 
                         return new FileWithStatus(
-                            FilePath: value,
+                            Path: value,
                             Status: changeStatus);
                     }).AsIReadOnly());
         }
@@ -189,8 +189,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
                 return result.MapError(error =>
                     new ApiError(
                         Message: error.Message,
-                        Status: null,
-                        IsTokenError: error is TokenError
+                        Code: null,
+                        NeedLogin: error is TokenError
                     )).Map(result =>
                     {
                         if (string.IsNullOrEmpty(result.Output))
@@ -256,8 +256,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             return result
                 .MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: false))
+                    Code: null,
+                    NeedLogin: false))
                 .Map(result =>
                 {
                     if (string.IsNullOrEmpty(result.Output))
@@ -321,8 +321,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             if (result.IsFailure)
                 return result.MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: error is TokenError
+                    Code: null,
+                    NeedLogin: error is TokenError
                 ));
 
             return UnitResult.Success<ApiError>();
@@ -337,8 +337,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             if (result.IsFailure)
                 return result.MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: error is TokenError
+                    Code: null,
+                    NeedLogin: error is TokenError
                 ));
 
             return UnitResult.Success<ApiError>();
@@ -353,8 +353,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             if (result.IsFailure)
                 return result.MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: error is TokenError
+                    Code: null,
+                    NeedLogin: error is TokenError
                 ));
 
             return UnitResult.Success<ApiError>();
@@ -369,8 +369,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             if (result.IsFailure)
                 return result.MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: error is TokenError
+                    Code: null,
+                    NeedLogin: error is TokenError
                 ));
 
             return UnitResult.Success<ApiError>();
@@ -385,8 +385,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             if (result.IsFailure)
                 return result.MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: error is TokenError));
+                    Code: null,
+                    NeedLogin: error is TokenError));
 
             return UnitResult.Success<ApiError>();
         }
@@ -400,8 +400,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             if (result.IsFailure)
                 return result.MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: error is TokenError
+                    Code: null,
+                    NeedLogin: error is TokenError
                 ));
 
             return UnitResult.Success<ApiError>();
@@ -416,8 +416,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             if (result.IsFailure)
                 return result.MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: error is TokenError
+                    Code: null,
+                    NeedLogin: error is TokenError
                 ));
 
             return UnitResult.Success<ApiError>();
@@ -432,8 +432,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             if (result.IsFailure)
                 return result.MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: error is TokenError
+                    Code: null,
+                    NeedLogin: error is TokenError
                 ));
 
             return UnitResult.Success<ApiError>();
@@ -452,8 +452,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             if (result.IsFailure)
                 return result.MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: error is TokenError
+                    Code: null,
+                    NeedLogin: error is TokenError
                 ));
 
             return UnitResult.Success<ApiError>();
@@ -470,8 +470,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             if (result.IsFailure)
                 return result.MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: error is TokenError
+                    Code: null,
+                    NeedLogin: error is TokenError
                 ));
 
             return UnitResult.Success<ApiError>();
@@ -488,8 +488,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             if (result.IsFailure)
                 return result.MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: error is TokenError
+                    Code: null,
+                    NeedLogin: error is TokenError
                 ));
 
             return UnitResult.Success<ApiError>();
@@ -506,8 +506,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             if (result.IsFailure)
                 return result.MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: error is TokenError
+                    Code: null,
+                    NeedLogin: error is TokenError
                 ));
 
             return UnitResult.Success<ApiError>();
@@ -524,8 +524,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             if (result.IsFailure)
                 return result.MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: error is TokenError
+                    Code: null,
+                    NeedLogin: error is TokenError
                 ));
 
             return UnitResult.Success<ApiError>();
@@ -540,8 +540,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             if (result.IsFailure)
                 return result.MapError(error => new ApiError(
                     Message: error.Message,
-                    Status: null,
-                    IsTokenError: error is TokenError
+                    Code: null,
+                    NeedLogin: error is TokenError
                 ));
 
             return UnitResult.Success<ApiError>();
@@ -791,8 +791,8 @@ namespace Talrorex.Pdm.Infrastructure.GitService
                     continue;
 
                 blobs.Add(new FileBlob(
-                    FilePath: PathPart,
-                    SHA: sha
+                    Path: PathPart,
+                    Blob: sha
                 ));
             }
 

@@ -35,6 +35,18 @@ public class SolidworksProvider : ISolidworksProvider
         AddInIntegration.SolidWorks.ActiveFileSaved += _activeFileSaved;
     }
 
+    public void RegisterFileOpenEvent(Func<string, int> handler)
+    {
+        _fileOpen = fileName => handler(fileName);
+        App.FileOpenPostNotify += _fileOpen;
+    }
+
+    public void RegisterDocumentCloseEvent(Func<string, int> handler)
+    {
+        _fileClose = fileName => handler(fileName);
+        App.FileCloseNotify += _fileClose;
+    }
+
     public IDocument? GetDocumentByPath(string path)
     {
         var rawModel = App.GetOpenDocument(path);
