@@ -96,7 +96,7 @@ public class SolidworksProvider : ISolidworksProvider
             return GetOpenedDocumentsInternal()
                 .Select(model => model.GetPathName())
                 .Where(path => !string.IsNullOrEmpty(path))
-                .AsIReadOnly();
+                .ToList();
         }
         catch (Exception e)
         {
@@ -115,7 +115,7 @@ public class SolidworksProvider : ISolidworksProvider
                 .Where(model => model.GetFirstModelView() != null)
                 .Select(model => model.GetPathName())
                 .Where(path => !string.IsNullOrEmpty(path))
-                .AsIReadOnly();
+                .ToList();
         }
         catch (Exception e)
         {
