@@ -1,6 +1,5 @@
 using System.Diagnostics;
 using System.Net;
-using System.Net.Http;
 using System.Net.Sockets;
 using Autofac;
 using Talrorex.Pdm.Application;
@@ -44,12 +43,10 @@ public sealed class InfrastructureFixture : IDisposable
     {
         Assert.StartsWith(Home, UserConfigProvider.ConfigDirectory);
         ScmRoot = TempDirectory();
-        var listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        ApiUrl = $"http://127.0.0.1:{port}";
-        _server = StartServer(port);
+        var port = FreePort();
+        var httpsPort = FreePort();
+        ApiUrl = $"https://127.0.0.1:{httpsPort}";
+        _server = StartServer(port, httpsPort);
         Container = NewContainer(Ui);
     }
 
@@ -62,8 +59,7 @@ public sealed class InfrastructureFixture : IDisposable
 
     /// <summary>
     /// ApplicationModule and InfrastructureModule with the given IUiService, the config pointing at
-    /// the stand-in back end. The API address is https, because the clients put the token only on
-    /// https requests, and LoopbackHttpClientFactory sends those to the plain-http stand-in.
+    /// the stand-in back end's https address (the clients put the token only on https requests).
     /// </summary>
     public IContainer NewContainer(IUiService ui)
     {
@@ -71,10 +67,9 @@ public sealed class InfrastructureFixture : IDisposable
         builder.RegisterModule<ApplicationModule>();
         builder.RegisterModule<InfrastructureModule>();
         builder.RegisterInstance(ui).As<IUiService>();
-        builder.RegisterType<LoopbackHttpClientFactory>().As<IHttpClientFactory>().SingleInstance();
         var container = builder.Build();
         container.Resolve<AppStateService>().UserSettings.Config = new UserConfig(
-            ScmRoot, ApiUrl.Replace("http:", "https:"), ApiUrl + "/versions.json", ApiUrl + "/add-ins", false);
+            ScmRoot, ApiUrl, ApiUrl + "/versions.json", ApiUrl + "/add-ins", false);
         return container;
     }
 
@@ -132,12 +127,21 @@ public sealed class InfrastructureFixture : IDisposable
             System.IO.Directory.Delete(directory, true);
     }
 
-    private Process StartServer(int port)
+    private static int FreePort()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        return port;
+    }
+
+    private Process StartServer(int port, int httpsPort)
     {
         var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Talrorex.StubServer.exe");
         var server = new Process
         {
-            StartInfo = new ProcessStartInfo("mono", $"\"{exe}\" {port} \"{ScmRoot}\"")
+            StartInfo = new ProcessStartInfo("mono", $"\"{exe}\" {port} \"{ScmRoot}\" --https-port {httpsPort}")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -164,26 +168,5 @@ public sealed class InfrastructureFixture : IDisposable
         var directory = Path.Combine(Path.GetTempPath(), "talrorex-tests-" + Guid.NewGuid().ToString("N"));
         System.IO.Directory.CreateDirectory(directory);
         return directory;
-    }
-}
-
-/// <summary>
-/// The stand-in back end speaks plain http on 127.0.0.1: requests to https://127.0.0.1 go there as
-/// http.
-/// </summary>
-public sealed class LoopbackHttpClientFactory : IHttpClientFactory
-{
-    private readonly HttpClient _httpClient = new(new ToHttp(new HttpClientHandler()));
-
-    public HttpClient Create() => _httpClient;
-
-    private sealed class ToHttp(HttpMessageHandler inner) : DelegatingHandler(inner)
-    {
-        protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
-        {
-            if (request.RequestUri.Scheme == "https" && request.RequestUri.Host == "127.0.0.1")
-                request.RequestUri = new UriBuilder(request.RequestUri) { Scheme = "http" }.Uri;
-            return base.SendAsync(request, cancellationToken);
-        }
     }
 }
