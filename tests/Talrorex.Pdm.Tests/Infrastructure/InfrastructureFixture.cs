@@ -30,7 +30,7 @@ public sealed class InfrastructureFixture : IDisposable
 {
     public static readonly string Home = NewDirectory();
 
-    private readonly Process _server;
+    private readonly StandInBackEnd _backEnd;
     private readonly List<string> _directories = new();
 
     static InfrastructureFixture()
@@ -42,16 +42,12 @@ public sealed class InfrastructureFixture : IDisposable
     public InfrastructureFixture()
     {
         Assert.StartsWith(Home, UserConfigProvider.ConfigDirectory);
-        ScmRoot = TempDirectory();
-        var port = FreePort();
-        var httpsPort = FreePort();
-        ApiUrl = $"https://127.0.0.1:{httpsPort}";
-        _server = StartServer(port, httpsPort);
+        _backEnd = new StandInBackEnd(TempDirectory());
         Container = NewContainer(Ui);
     }
 
-    public string ScmRoot { get; }
-    public string ApiUrl { get; }
+    public string ScmRoot => _backEnd.ScmRoot;
+    public string ApiUrl => _backEnd.ApiUrl;
     public RecordingUiService Ui { get; } = new();
     public IContainer Container { get; }
 
@@ -120,11 +116,43 @@ public sealed class InfrastructureFixture : IDisposable
     public void Dispose()
     {
         Container.Dispose();
+        _backEnd.Dispose();
+        foreach (var directory in _directories.Append(Home).Where(System.IO.Directory.Exists))
+            System.IO.Directory.Delete(directory, true);
+    }
+
+    private static string NewDirectory()
+    {
+        var directory = Path.Combine(Path.GetTempPath(), "talrorex-tests-" + Guid.NewGuid().ToString("N"));
+        System.IO.Directory.CreateDirectory(directory);
+        return directory;
+    }
+}
+
+/// <summary>
+/// The stand-in back end on free 127.0.0.1 ports with its own scm folder; its https address is the API's.
+/// </summary>
+public sealed class StandInBackEnd : IDisposable
+{
+    private readonly Process _server;
+
+    public StandInBackEnd(string scmRoot, params string[] options)
+    {
+        ScmRoot = scmRoot;
+        var port = FreePort();
+        var httpsPort = FreePort();
+        ApiUrl = $"https://127.0.0.1:{httpsPort}";
+        _server = StartServer(port, httpsPort, options);
+    }
+
+    public string ScmRoot { get; }
+    public string ApiUrl { get; }
+
+    public void Dispose()
+    {
         if (!_server.HasExited) _server.Kill();
         _server.WaitForExit(5000);
         _server.Dispose();
-        foreach (var directory in _directories.Append(Home).Where(System.IO.Directory.Exists))
-            System.IO.Directory.Delete(directory, true);
     }
 
     private static int FreePort()
@@ -136,12 +164,12 @@ public sealed class InfrastructureFixture : IDisposable
         return port;
     }
 
-    private Process StartServer(int port, int httpsPort)
+    private Process StartServer(int port, int httpsPort, string[] options)
     {
         var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Talrorex.StubServer.exe");
         var server = new Process
         {
-            StartInfo = new ProcessStartInfo("mono", $"\"{exe}\" {port} \"{ScmRoot}\" --https-port {httpsPort}")
+            StartInfo = new ProcessStartInfo("mono", $"\"{exe}\" {port} \"{ScmRoot}\" --https-port {httpsPort} {string.Join(" ", options)}")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -150,7 +178,7 @@ public sealed class InfrastructureFixture : IDisposable
         };
         var listening = new TaskCompletionSource<bool>();
         var errors = new List<string>();
-        server.OutputDataReceived += (_, e) => { if (e.Data?.StartsWith("listening on") == true) listening.TrySetResult(true); };
+        server.OutputDataReceived += (_, e) => { if (e.Data?.StartsWith("listening on https") == true) listening.TrySetResult(true); };
         server.ErrorDataReceived += (_, e) => { if (e.Data != null) lock (errors) errors.Add(e.Data); };
         server.Start();
         server.BeginOutputReadLine();
@@ -161,12 +189,5 @@ public sealed class InfrastructureFixture : IDisposable
             lock (errors) throw new InvalidOperationException("The stand-in back end did not start: " + string.Join("\n", errors));
         }
         return server;
-    }
-
-    private static string NewDirectory()
-    {
-        var directory = Path.Combine(Path.GetTempPath(), "talrorex-tests-" + Guid.NewGuid().ToString("N"));
-        System.IO.Directory.CreateDirectory(directory);
-        return directory;
     }
 }
