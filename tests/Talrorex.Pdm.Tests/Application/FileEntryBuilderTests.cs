@@ -10,9 +10,9 @@ public class FileEntryBuilderTests
     private static readonly string ProjectDirectory = Path.Combine(Work, "100");
     private static readonly string Part = Path.Combine("Sub", "Part.sldprt");
 
-    private static FileEntryVersion Version(long id, string path, bool isFile, int number, string blob, long? checkedOutBy = null)
+    private static FileEntryVersion Version(long id, string path, bool isFile, int number, string blob, long? checkedOutBy = null, long? modifiedBy = null)
         => new(id, Path.GetFileName(path), path, 10, 100, null, isFile,
-            new FileEntryUserStatus(1, DateTimeOffset.UtcNow, checkedOutBy, checkedOutBy == null ? null : DateTimeOffset.UtcNow, null, null, null, null),
+            new FileEntryUserStatus(1, DateTimeOffset.UtcNow, checkedOutBy, checkedOutBy == null ? null : DateTimeOffset.UtcNow, null, null, modifiedBy, modifiedBy == null ? null : DateTimeOffset.UtcNow),
             isFile ? new FileVersion(id * 10 + number, number, 1, blob, "commit", "") : null);
 
     [Fact]
@@ -26,12 +26,13 @@ public class FileEntryBuilderTests
         {
             Version(1, "Asm.sldasm", true, 1, "asm-1", checkedOutBy: 2),
             Version(2, "Sub", false, 0, ""),
-            Version(3, "Sub/Part.sldprt", true, 2, "part-2"),
+            Version(3, "Sub/Part.sldprt", true, 2, "part-2", modifiedBy: 3),
             Version(4, "Gone.sldprt", true, 1, "gone-1"),
         });
         builder.AddCurrentEntryVersions(new[] { Version(1, "Asm.sldasm", true, 1, "asm-1", checkedOutBy: 2), Version(3, "Sub/Part.sldprt", true, 1, "part-1") });
         builder.AddLocalChanges(new[] { new FileWithStatus("Asm.sldasm", ChangeStatus.Modified) });
-        builder.AddUsers(new[] { new User(1, "Alice", "a"), new User(2, "Bob", "b") });
+        // As FileEntryService does: only the users whose ids the versions name are loaded.
+        builder.AddUsers(new[] { new User(1, "Alice", "a"), new User(2, "Bob", "b"), new User(3, "Carol", "c") }.Where(user => builder.GetUsedUserIds().Contains(user.Id)).ToList());
         builder.AddOpenedDocuments(new[] { Path.Combine(ProjectDirectory, "Asm.sldasm") });
         var root = new TreeItem("Asm", Path.Combine(ProjectDirectory, "Asm.sldasm"), false, TreeItemType.Assembly);
         var child = new TreeItem("Part", Path.Combine(ProjectDirectory, Part), false, TreeItemType.Part);
@@ -51,6 +52,7 @@ public class FileEntryBuilderTests
         Assert.True(part.Status.HasFlag(FileEntryStatus.Outdated));
         Assert.Equal(2, part.Latest?.Number);
         Assert.Equal(1, part.Current?.Number);
+        Assert.Equal("Carol", part.ModifiedBy?.User.FirstName);
 
         Assert.Equal(FileEntryStatus.Local | FileEntryStatus.Untracked, Entry("New.sldprt").Status);
         var gone = Entry("Gone.sldprt");

@@ -287,12 +287,12 @@ public sealed class FileEntryBuilder
 
     public IReadOnlyCollection<long> GetUsedUserIds()
     {
-        // Collects the checked-out, locked and creator ids from both the current and the latest
+        // Collects the checked-out, locked, creator and modifier ids from both the current and the latest
         // versions. OfType drops the null ids, and Distinct removes repeats across versions.
         return _currentEntryVersions.SelectMany(version =>
-                new long?[] { version.UserStatus.CheckedOutBy, version.UserStatus.LockedBy, version.UserStatus.CreatedBy } )
+                new long?[] { version.UserStatus.CheckedOutBy, version.UserStatus.LockedBy, version.UserStatus.CreatedBy, version.UserStatus.ModifiedBy } )
             .Concat(_latestEntryVersions.SelectMany(version =>
-                new long?[] { version.UserStatus.CheckedOutBy, version.UserStatus.LockedBy, version.UserStatus.CreatedBy } ))
+                new long?[] { version.UserStatus.CheckedOutBy, version.UserStatus.LockedBy, version.UserStatus.CreatedBy, version.UserStatus.ModifiedBy } ))
             .OfType<long>().Distinct().AsIReadOnly();
     }
     
