@@ -64,7 +64,7 @@ namespace Talrorex.Components.HttpClient.Documents.Documents.WorkItems.VersionNa
         public RequestInformation ToPutRequestInformation(global::Talrorex.Components.HttpClient.Documents.Models.ReadWorkItemVersionRequest body, Action<RequestConfiguration<DefaultQueryParameters>> requestConfiguration = default) {
 #endif
             if(body == null) throw new ArgumentNullException(nameof(body));
-            var requestInfo = new RequestInformation(Method.CONNECT, UrlTemplate, PathParameters);
+            var requestInfo = new RequestInformation(Method.PUT, UrlTemplate, PathParameters);
             requestInfo.Configure(requestConfiguration);
             requestInfo.Headers.TryAdd("Accept", "application/json, text/plain;q=0.9");
             requestInfo.SetContentFromParsable(RequestAdapter, "application/json", body);
