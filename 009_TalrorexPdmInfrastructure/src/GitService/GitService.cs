@@ -605,24 +605,21 @@ namespace Talrorex.Pdm.Infrastructure.GitService
         private async Task<Result<GitResult, ClientError>> RunGitAsync(string workingDirectory, params string[] arguments)
         {
             // The command text that is kept for results and errors is built from the arguments
-            // only, before the bearer header is added, so the token never ends up in it.
+            // only, so the token never ends up in it.
             var command = string.Join(" ", arguments.Select(Quote));
 
             var (_, isFailure, settings, error) = await GetUserSettings();
 
             if (isFailure) return Result.Failure<GitResult, ClientError>(error);
 
-            // The Authorization header goes to git as a -c config override placed before the
-            // subcommand. Git only accepts -c ahead of the subcommand, so this prefix has to stay
-            // first.
-            var bearer = $" -c http.extraHeader=\"Authorization: Bearer {settings.Token}\" ";
-
-            var newArguments = bearer + string.Join(" ", arguments.Select(Quote));
+            // The Authorization header goes to git as a config override passed through the
+            // process environment, so it does not appear on the command line.
+            var bearer = $"Authorization: Bearer {settings.Token}";
 
             var startInfo = new ProcessStartInfo
             {
                 FileName = GitExecutable,
-                Arguments = newArguments,
+                Arguments = command,
                 WorkingDirectory = workingDirectory,
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
@@ -636,6 +633,9 @@ namespace Talrorex.Pdm.Infrastructure.GitService
                     ["GIT_AUTHOR_EMAIL"] = settings.UserEmail,
                     ["GIT_COMMITTER_NAME"] = settings.UserName,
                     ["GIT_COMMITTER_EMAIL"] = settings.UserEmail,
+                    ["GIT_CONFIG_COUNT"] = "1",
+                    ["GIT_CONFIG_KEY_0"] = "http.extraHeader",
+                    ["GIT_CONFIG_VALUE_0"] = bearer,
                 }
             };
 
