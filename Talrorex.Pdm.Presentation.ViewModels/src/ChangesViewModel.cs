@@ -213,8 +213,8 @@ namespace Talrorex.Pdm.Presentation.ViewModels
             }
         }
         /// <summary>
-        /// Roll back needs at least one checked item, and every checked item must carry status bit
-        /// 2, 4 or 8; a single item without any of them disables it.
+        /// Roll back needs at least one checked item, and every checked item must carry Untracked,
+        /// Modified or CheckedOutByMe; a single item without any of them disables it.
         /// </summary>
         private bool CanRollBack()
         {
@@ -224,14 +224,14 @@ namespace Talrorex.Pdm.Presentation.ViewModels
             }
             return CheckedItems.All(item =>
            {
-               return ((int)item.Status & 4) != 0
-               || ((int)item.Status & 8) != 0
-               || ((int)item.Status & 2) != 0;
+               return (item.Status & FileEntryStatus.Modified) != 0
+               || (item.Status & FileEntryStatus.CheckedOutByMe) != 0
+               || (item.Status & FileEntryStatus.Untracked) != 0;
            });
         }
 
         /// <summary>
-        /// Check out is refused if any checked item has bit 2 set, is already checked out, or is
+        /// Check out is refused if any checked item is Untracked, is already checked out, or is
         /// locked by someone.
         /// </summary>
         private bool CanCheckOut()
@@ -240,7 +240,7 @@ namespace Talrorex.Pdm.Presentation.ViewModels
             {
                 return false;
             }
-            return CheckedItems.All(item => ((int)item.Status & 2) == 0
+            return CheckedItems.All(item => (item.Status & FileEntryStatus.Untracked) == 0
                 && item is
                 {
                     IsCheckedOut: false,
@@ -264,13 +264,13 @@ namespace Talrorex.Pdm.Presentation.ViewModels
                 return false;
             }
             var status = selectedItem.Status;
-            return ((int)status & 1) != 0;
+            return (status & FileEntryStatus.Local) != 0;
         }
 
         /// <summary>
-        /// Check in needs checked items and a non-empty message. Per item, bit 256 always blocks;
-        /// bit 2 alone is enough; bits 4 or 8 also need the item checked out and not locked. Any
-        /// other item blocks the whole set.
+        /// Check in needs checked items and a non-empty message. Per item, Outdated always blocks;
+        /// Untracked alone is enough; Modified or CheckedOutByMe also need the item checked out and
+        /// not locked. Any other item blocks the whole set.
         /// </summary>
         private bool CanCheckIn()
         {
@@ -286,16 +286,16 @@ namespace Talrorex.Pdm.Presentation.ViewModels
             return CheckedItems.All(item =>
             {
                 var status = item.Status;
-                // Tested first so that bit 256 wins even when bit 2 is also set.
-                if (((int)status & 256) != 0)
+                // Tested first so that Outdated wins even when Untracked is also set.
+                if ((status & FileEntryStatus.Outdated) != 0)
                 {
                     return false;
                 }
-                if (((int)status & 2) != 0)
+                if ((status & FileEntryStatus.Untracked) != 0)
                 {
                     return true;
                 }
-                if (((int)status & 4) != 0 || ((int)status & 8) != 0)
+                if ((status & FileEntryStatus.Modified) != 0 || (status & FileEntryStatus.CheckedOutByMe) != 0)
                 {
                     return item is { IsCheckedOut: true, LockedBy: null };
                 }
@@ -305,7 +305,8 @@ namespace Talrorex.Pdm.Presentation.ViewModels
 
         public RelayCommand OnShownCommand { get; }
         /// <summary>
-        /// Only files with bit 2, 4 or 8 and without bit 256 are listed; folders are always hidden.
+        /// Only files that are Untracked, Modified or CheckedOutByMe and not Outdated are listed;
+        /// folders are always hidden.
         /// </summary>
         private bool FilterEntry(object obj)
         {
@@ -315,10 +316,10 @@ namespace Talrorex.Pdm.Presentation.ViewModels
             }
             FileEntryStatus status = model.Status;
             return !model.IsFolder
-                && ((int)status & 256) == 0
-                && (((int)status & 2) != 0
-                    || ((int)status & 8) != 0
-                    || ((int)status & 4) != 0);
+                && (status & FileEntryStatus.Outdated) == 0
+                && ((status & FileEntryStatus.Untracked) != 0
+                    || (status & FileEntryStatus.CheckedOutByMe) != 0
+                    || (status & FileEntryStatus.Modified) != 0);
 
         }
 

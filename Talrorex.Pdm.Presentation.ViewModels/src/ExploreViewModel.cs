@@ -61,9 +61,9 @@ namespace Talrorex.Pdm.Presentation.ViewModels
                 // out or locked.
                 return selectedItem is { FileEntryId: not null, IsCheckedOut: false, LockedBy: null };
             });
-            // Only an outdated item on the server (bit 256) has a newer version to fetch.
+            // Only an outdated item on the server (Outdated) has a newer version to fetch.
             UpdateToLatestVersionCommand = new FireTaskRelayCommand(() => mediator.Publish(new UpdateToLatestVersionEvent(new[] { SelectedItem.Path })),
-                () => SelectedItem is { FileEntryId: not null } && ((int)SelectedItem.Status & 256) != 0);
+                () => SelectedItem is { FileEntryId: not null } && (SelectedItem.Status & FileEntryStatus.Outdated) != 0);
             UndoCheckOutCommand = new FireTaskRelayCommand(() => mediator.Publish(new UndoCheckOutEvent(new[] { SelectedItem.Path })),
                 () =>
             {
@@ -72,8 +72,8 @@ namespace Talrorex.Pdm.Presentation.ViewModels
             });
             OpenFileCommand = new FireTaskRelayCommand(() => mediator.Publish(new UserFileOpenEvent(SelectedItem.FullPath)), () =>
             {
-                // Opening needs bit 1 and neither bit 8 nor bit 128 (mask 136 = 128 + 8).
-                return SelectedItem is not null && ((int)SelectedItem.Status & 1) != 0 && ((int)SelectedItem.Status & 136) == 0;
+                // Opening needs Local and neither CheckedOutByMe nor RemoteDeleted.
+                return SelectedItem is not null && (SelectedItem.Status & FileEntryStatus.Local) != 0 && (SelectedItem.Status & (FileEntryStatus.CheckedOutByMe | FileEntryStatus.RemoteDeleted)) == 0;
             });
 
         }

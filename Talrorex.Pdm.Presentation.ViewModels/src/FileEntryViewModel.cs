@@ -147,7 +147,7 @@ namespace Talrorex.Pdm.Presentation.ViewModels
             // HasOpenedDocument comes from a single bit of the aggregated status, not from a
             // separate field. It is fixed at construction and does not follow later Status
             // changes.
-            HasOpenedDocument = ((int)entry.Status & 0x00000800) != 0;
+            HasOpenedDocument = (entry.Status & FileEntryStatus.Opened) != 0;
 
             // If the entry has no latest or current version, the number stays null instead of
             // zero.
