@@ -42,7 +42,7 @@ namespace Talrorex.Pdm.Presentation.ViewModels
 
         public void SetSelectedUser(User user) => _dispatcherAction(() => _mainViewModel.User = user);
 
-        public void ShowUserInfo(string format) => _dispatcherAction(() => _mainViewModel.UserInfo = format);
+        public void ShowUserInfo(string userInfo) => _dispatcherAction(() => _mainViewModel.UserInfo = userInfo);
 
         public void SetTenants(IReadOnlyCollection<Tenant> tenants) => _dispatcherAction(() =>
         {

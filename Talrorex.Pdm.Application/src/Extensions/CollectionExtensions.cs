@@ -34,13 +34,13 @@ public static class CollectionExtensions
         using var e = source.GetEnumerator();
         while (e.MoveNext())
         {
-            var array = new List<T>(size) { e.Current };
+            var chunk = new List<T>(size) { e.Current };
             for (var i = 1; i < size && e.MoveNext(); i++)
             {
-                array.Add(e.Current);
+                chunk.Add(e.Current);
             }
 
-            yield return array.ToArray();
+            yield return chunk.ToArray();
         }
     }
 

@@ -59,7 +59,7 @@ namespace Talrorex.Pdm.Application.Services
             // Falls back to the first tenant when the saved id is absent from the list; an empty
             // list clears the selection.
             var selectedTenantId = _settingsProvider.GetSelectedTenantId();
-            var selectedTenant = Tenants.FirstOrDefault( response => response.Id == selectedTenantId ) ??
+            var selectedTenant = Tenants.FirstOrDefault( tenant => tenant.Id == selectedTenantId ) ??
                                  Tenants.FirstOrDefault();
             SetSelectedTenant( selectedTenant );
         }
@@ -118,7 +118,7 @@ namespace Talrorex.Pdm.Application.Services
         {
             var projectId = _settingsProvider.GetProjectId();
 
-            return Projects.FirstOrDefault( response => response.Id == projectId ) ?? Projects.FirstOrDefault();
+            return Projects.FirstOrDefault( project => project.Id == projectId ) ?? Projects.FirstOrDefault();
         }
     }
 }

@@ -33,7 +33,7 @@ public sealed class RecordingUiService : IUiService
     public void ShowUpdateMessage(UpdateMessage updateMessage) { UpdateMessages.Add(updateMessage); Call(nameof(ShowUpdateMessage), updateMessage.Header); }
     public void SetLoggedIn(bool isLoggedIn) { LoggedIn = isLoggedIn; Call(nameof(SetLoggedIn), isLoggedIn); }
     public void SetSelectedUser(User user) => Call(nameof(SetSelectedUser), user?.Id);
-    public void ShowUserInfo(string format) => Call(nameof(ShowUserInfo), format);
+    public void ShowUserInfo(string userInfo) => Call(nameof(ShowUserInfo), userInfo);
     public void SetTenants(IReadOnlyCollection<Tenant> tenants) => Call(nameof(SetTenants), tenants.Count);
     public void SetSelectedTenant(Tenant selectedTenant) => Call(nameof(SetSelectedTenant), selectedTenant?.Id);
     public void SetProjects(IReadOnlyCollection<Project> projects) => Call(nameof(SetProjects), projects.Count);

@@ -14,7 +14,7 @@ namespace Talrorex.Pdm.Application.Services.Abstractions
 
         void SetSelectedUser(User user);
 
-        void ShowUserInfo(string format);
+        void ShowUserInfo(string userInfo);
 
         void SetTenants(IReadOnlyCollection<Tenant> tenants);
 

@@ -268,16 +268,16 @@ public sealed class FileEntryBuilder
         return direct.ToDictionary(kvp => kvp.Key, kvp => kvp.Value.AsIReadOnly());
     }
 
-    private UserInfo? GetUserInfo(long? createdBy, DateTimeOffset? dateTime)
+    private UserInfo? GetUserInfo(long? userId, DateTimeOffset? dateTime)
     {
         // Without both a user id and a timestamp there is nothing to show, so null is returned.
-        if (createdBy == null || dateTime == null)
+        if (userId == null || dateTime == null)
         {
             return null;
         }
 
         // An id with no loaded user also yields null rather than throwing.
-        if (!_usersById.TryGetValue(createdBy.Value, out var user))
+        if (!_usersById.TryGetValue(userId.Value, out var user))
         {
             return null;
         }

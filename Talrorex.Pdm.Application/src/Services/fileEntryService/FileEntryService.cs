@@ -208,9 +208,9 @@ public sealed class FileEntryService : IFileEntryService
         long projectId = _appStateService.SelectedProject.Id;
         // The lookup is keyed by project path; two projects sharing a path make ToDictionary
         // throw.
-        Dictionary<string, Project> filePathToProject = _appStateService.Projects.ToDictionary(project => project.Path);
+        Dictionary<string, Project> projectsByPath = _appStateService.Projects.ToDictionary(project => project.Path);
         string projectDirectory = _appStateService.SelectedProject.Path;
-        var fileEntryBuilder = new FileEntryBuilder(_appStateService.UserSettings.WorkDirectory, projectDirectory, filePathToProject);
+        var fileEntryBuilder = new FileEntryBuilder(_appStateService.UserSettings.WorkDirectory, projectDirectory, projectsByPath);
         
         return new UpdateFileEntriesInfo(tenantId, projectId, projectDirectory, _appStateService.SelectedProject.Url, fileEntryBuilder);
     }

@@ -153,24 +153,24 @@ namespace Talrorex.Pdm.Application.UseCases.CheckIn
 
             // An entry counts as already checked in when it lacks the CheckedIn flag yet has no
             // checkout owner; any such entry fails the whole check-in.
-            var notCheckedIn = fileEntries.Where( entry =>
+            var alreadyCheckedIn = fileEntries.Where( entry =>
                 !entry.Status.HasFlag( FileEntryStatus.CheckedIn ) && entry.CheckedOutBy?.User.Id == null ).AsIReadOnly();
 
-            if ( notCheckedIn.Count != 0 )
+            if ( alreadyCheckedIn.Count != 0 )
             {
-                var inner = notCheckedIn.Select( entry => $"{entry.Path}\n" );
+                var inner = alreadyCheckedIn.Select( entry => $"{entry.Path}\n" );
                 return Result.Failure<CheckInInfo>( $"File entries already checked in:\n {Join( ", ", inner )}." );
             }
 
             // Entries with no checkout owner pass this check; a null current user makes every
             // owned entry count as another user's.
-            var checkedOutOfCurrentUser = fileEntries.Where( entry =>
+            var checkedOutByOthers = fileEntries.Where( entry =>
                 entry.CheckedOutBy?.User.Id != null && entry.CheckedOutBy?.User.Id != AppStateService.CurrentUser?.Id )
                 .AsIReadOnly();
 
-            if ( checkedOutOfCurrentUser.Count != 0 )
+            if ( checkedOutByOthers.Count != 0 )
             {
-                var inner = checkedOutOfCurrentUser.Select( entry =>
+                var inner = checkedOutByOthers.Select( entry =>
                     $"{entry.Path} - {entry.CheckedOutBy?.User.FirstName}\n" );
                 return Result.Failure<CheckInInfo>( $"File entries checked out by another user:\n {Join( ", ", inner )}." );
             }
@@ -183,13 +183,13 @@ namespace Talrorex.Pdm.Application.UseCases.CheckIn
                 return Result.Failure<CheckInInfo>( $"File entry with paths: {Join( ", ", notFound )} not found." );
             }
 
-            var paths2 = fileEntries.Select( entry => entry.Path ).AsIReadOnly();
+            var entryPaths = fileEntries.Select( entry => entry.Path ).AsIReadOnly();
 
             var projectPath = AppStateService.SelectedProject.Path;
             // A new Guid string becomes the branch name on every call, so each check-in pushes to
             // its own branch and the upload session is completed against that branch.
             return new CheckInInfo( AppStateService.SelectedTenant.Id, AppStateService.SelectedProject.Id, projectPath,
-                message, Guid.NewGuid().ToString(), paths2 );
+                message, Guid.NewGuid().ToString(), entryPaths );
         }
     }
 }

@@ -122,11 +122,11 @@ public sealed class CheckOutEventHandler : BaseEventHandler<CheckOutEvent>
         }
 
         // Any locked entry refuses the check-out, even one locked by the current user.
-        var lockedByOthers = entriesForCheckOut.Where(entry => entry.IsLocked).AsIReadOnly();
+        var lockedEntries = entriesForCheckOut.Where(entry => entry.IsLocked).AsIReadOnly();
 
-        if (lockedByOthers.Any())
+        if (lockedEntries.Any())
         {
-            var errorMessage = lockedByOthers
+            var errorMessage = lockedEntries
                 .Select(entry => entry.Path + " - " + entry.LockedBy?.User.FirstName + "\n");
             return Result.Failure<CheckOutInfo>($"File entries already locked out:\n {string.Join(", ", errorMessage)}.");
         }

@@ -50,7 +50,7 @@ public sealed class InitialiseEventHandler : BaseEventHandler<InitialiseEvent>
 
     protected override Task<Result> HandleEventAsync(InitialiseEvent @event, CancellationToken cancellationToken)
     {
-        // The version is stored before the chain runs because IsNewestVersion compares the server
+        // The version is stored before the chain runs because IsNewerVersion compares the server
         // version against AppStateService.CurrentVersion.
         UiService.SetVersion(@event.Version);
         AppStateService.CurrentVersion = @event.Version;
@@ -59,10 +59,10 @@ public sealed class InitialiseEventHandler : BaseEventHandler<InitialiseEvent>
         // startup. Settings and the work folder come first, and projects are loaded before file
         // entries.
         return Result.Success()
-            .Bind(UploadUserSettings)
-            .Bind(UploadWorkDirectory)
+            .Bind(LoadUserSettings)
+            .Bind(LoadWorkDirectory)
             .Bind(InitAddIn)
-            .Bind(UploadVersionInfo)
+            .Bind(LoadVersionInfo)
             .Bind(SetupUser)
             .Bind(SetupTenants)
             .Bind(SetupProjects)
@@ -105,13 +105,13 @@ public sealed class InitialiseEventHandler : BaseEventHandler<InitialiseEvent>
     /// A failed version lookup stops startup. On success the remote value is dropped, so later
     /// steps get a plain Result.
     /// </summary>
-    private Task<Result> UploadVersionInfo()
+    private Task<Result> LoadVersionInfo()
         => _talrorexApiService.GetVersion()
             .Tap(remoteVersion =>
             {
                 // A notice appears only when the server version is strictly greater. A major
                 // release is shown as a critical update.
-                if (IsNewestVersion(remoteVersion))
+                if (IsNewerVersion(remoteVersion))
                 {
                     UiService.ShowUpdateMessage(new UpdateMessage
                     {
@@ -134,7 +134,7 @@ public sealed class InitialiseEventHandler : BaseEventHandler<InitialiseEvent>
     /// Compares dotted versions one part at a time. A missing part or a part that is not a number
     /// counts as 0. So "2.1" equals "2.1.0", and "2.10" is greater than "2.9" (10 &gt; 9).
     /// </summary>
-    private bool IsNewestVersion(AddInVersion remoteVersion)
+    private bool IsNewerVersion(AddInVersion remoteVersion)
     {
         List<int> Parse(string ver) => ver.Split('.')
             .Select(part => int.TryParse(part, out var n) ? n : 0)
@@ -160,7 +160,7 @@ public sealed class InitialiseEventHandler : BaseEventHandler<InitialiseEvent>
         return false;
     }
 
-    private Result UploadWorkDirectory()
+    private Result LoadWorkDirectory()
     {
         // The folder is created if it is missing, before it is stored in app state or shown. Each
         // Tap runs only while the result is still a success.
@@ -170,7 +170,7 @@ public sealed class InitialiseEventHandler : BaseEventHandler<InitialiseEvent>
             .Tap(UiService.SetWorkDirectory);
     }
 
-    private Result UploadUserSettings()
+    private Result LoadUserSettings()
     {
         // If the config cannot be loaded, a default config is created in its place. Startup only
         // fails here if creating the default also fails.

@@ -23,10 +23,10 @@ public sealed class OnProjectChangeEventHandler : BaseEventHandler<OnProjectChan
 
     protected override Task<Result> HandleEventAsync(OnProjectChangeEvent @event, CancellationToken cancellationToken)
     {
-        // SetupProjects runs first and Bind stops on its failure, so the file entries are
+        // SelectProject runs first and Bind stops on its failure, so the file entries are
         // refreshed only after the selected project is recorded in both app state and UI.
         return Result.Success(@event.Project)
-            .Bind(SetupProjects)
+            .Bind(SelectProject)
             .Bind(SetupFileEntries);
     }
 
@@ -44,7 +44,7 @@ public sealed class OnProjectChangeEventHandler : BaseEventHandler<OnProjectChan
             .MapError(error => error.Message);
     }
 
-    private Result SetupProjects(Domain.Project project)
+    private Result SelectProject(Domain.Project project)
     {
         // App state and UI are set to the same project here; changing one without the other would
         // leave them showing different projects.

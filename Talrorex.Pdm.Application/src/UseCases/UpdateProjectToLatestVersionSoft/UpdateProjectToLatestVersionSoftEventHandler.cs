@@ -63,7 +63,7 @@ public sealed class UpdateProjectToLatestVersionSoftEventHandler : BaseEventHand
             return Result.Failure<UpdateToLatestVersionInfo>("Project is not selected.");
         }
 
-        var (toDeleteLocally, toDownload) = AppStateService.FileEntries.Keys
+        var (toUpdate, toKeep) = AppStateService.FileEntries.Keys
             .Where(entry => !entry.IsFolder)
             .SeparateBy(entry => (entry.Status & FileEntryStatus.Outdated) != 0
                                  && (entry.Status & FileEntryStatus.LocalChange) == 0
@@ -71,25 +71,24 @@ public sealed class UpdateProjectToLatestVersionSoftEventHandler : BaseEventHand
 
         // A candidate still carrying the Locked status is treated as open locally, and the whole
         // update is refused until it is closed.
-        var trackedLocally = toDeleteLocally.Where(entry => (entry.Status & FileEntryStatus.Locked) != 0).AsIReadOnly();
+        var openedLocally = toUpdate.Where(entry => (entry.Status & FileEntryStatus.Locked) != 0).AsIReadOnly();
 
-        if (trackedLocally.Count > 0)
+        if (openedLocally.Count > 0)
         {
-            var error = trackedLocally.Select(entry => entry.Path + "\n");
+            var openedPaths = openedLocally.Select(entry => entry.Path + "\n");
 
-            return Result.Failure<UpdateToLatestVersionInfo>($"You should close files before:\n {string.Join(", ", error)}.");
+            return Result.Failure<UpdateToLatestVersionInfo>($"You should close files before:\n {string.Join(", ", openedPaths)}.");
         }
 
         // New entries are split off: the non-new ones are passed on as relative paths, the new
         // ones as full paths.
-        var toDeleteLocallyRelativePath = toDeleteLocally.Where(entry => (entry.Status & FileEntryStatus.New) == 0).Select(entry => entry.Path).AsIReadOnly();
-        var toDeleteLocallyFullPath = toDeleteLocally.Where(entry => (entry.Status & FileEntryStatus.New) != 0).Select(entry => entry.FullPath).AsIReadOnly();
-        // Despite the name this holds relative Path values, and entries flagged Missing are left
-        // out.
-        var toDownloadFullPath = toDownload.Where(entry => (entry.Status & FileEntryStatus.Missing) == 0).Select(entry => entry.Path).AsIReadOnly();
+        var toIncludePaths = toUpdate.Where(entry => (entry.Status & FileEntryStatus.New) == 0).Select(entry => entry.Path).AsIReadOnly();
+        var toDeleteLocallyFullPath = toUpdate.Where(entry => (entry.Status & FileEntryStatus.New) != 0).Select(entry => entry.FullPath).AsIReadOnly();
+        // Entries flagged Missing are left out.
+        var toExcludePaths = toKeep.Where(entry => (entry.Status & FileEntryStatus.Missing) == 0).Select(entry => entry.Path).AsIReadOnly();
         var projectDirectory = Path.Combine(AppStateService.UserSettings.WorkDirectory, AppStateService.SelectedProject.Id.ToString());
 
-        return new UpdateToLatestVersionInfo(projectDirectory, toDeleteLocallyRelativePath, toDownloadFullPath, toDeleteLocallyFullPath);
+        return new UpdateToLatestVersionInfo(projectDirectory, toIncludePaths, toExcludePaths, toDeleteLocallyFullPath);
     }
 
     protected override string GetName(UpdateProjectToLatestVersionSoftEvent @event) => "Updating project to Latest Version";

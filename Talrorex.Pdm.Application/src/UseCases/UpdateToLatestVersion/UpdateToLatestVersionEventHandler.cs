@@ -118,7 +118,7 @@ public sealed class UpdateToLatestVersionEventHandler : BaseEventHandler<UpdateT
         // The project directory is the work directory joined with the project id. For example,
         // "D:\Work" and id 42 give "D:\Work\42".
         return new Services.UpdateToLatestVersionInfo(
-            Path.Combine(AppStateService.UserSettings.WorkDirectory, projectId.ToString()!),
+            Path.Combine(AppStateService.UserSettings.WorkDirectory, projectId.ToString()),
             toGetLatestVersion, toMarkAsUnchanged, toDeleteLocally);
     }
 }
