@@ -150,7 +150,7 @@ public class AddInService : IAddInService
             return treeResult;
         }
 
-        var (rootComponent, itemsByParents) = treeResult.Value;
+        var (_, itemsByParents) = treeResult.Value;
 
         var drawingsByModel = new Dictionary<TreeItem, List<TreeItem>>();
         var drawingsByPath = new Dictionary<string, TreeItem>();

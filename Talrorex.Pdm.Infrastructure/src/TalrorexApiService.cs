@@ -370,10 +370,10 @@ public class TalrorexApiService : ITalrorexApiService
     {
         try
         {
-            var userSettings = _appStateService.UserSettings.Config;
+            var userConfig = _appStateService.UserSettings.Config;
             var client = _httpClientFactory.Create();
 
-            var response = await client.GetAsync(userSettings.VersionsJsonUrl);
+            var response = await client.GetAsync(userConfig.VersionsJsonUrl);
             var versionsJsonString = await response.Content.ReadAsStringAsync();
             
             // The body is read before the status check so the failure message can carry the
@@ -392,7 +392,7 @@ public class TalrorexApiService : ITalrorexApiService
             {
                 var version = latestRemote.AssemblyVersion;
                 var isCriticalUpdate = _appStateService.CurrentVersion != "0.0.1.0" && latestRemote.IsMajor;
-                var downloadUrl = userSettings.AddInDownloadPageUrl;
+                var downloadUrl = userConfig.AddInDownloadPageUrl;
                 var commitSha = latestRemote.CommitSha;
                 var createdAt = latestRemote.CreatedAt;
                 return new AddInVersion(version, isCriticalUpdate, downloadUrl, DateTime.UtcNow, createdAt, commitSha);
@@ -400,16 +400,11 @@ public class TalrorexApiService : ITalrorexApiService
 
             // если нет JSON-метаданных — считаем удалённую версию равной текущей,
             // чтобы не инициировать обновление без валидной информации
-            var fallbackVersion = _appStateService.CurrentVersion;
             // A non-critical result with no commit SHA and a DateTime.MinValue creation date marks
-            // this version as the local fallback, not a release read from the server.
-            var fallbackCritical = false;
-            var fallbackUrl = userSettings.AddInDownloadPageUrl;
-            var emptySha = string.Empty;
-            // The fallback keeps the configured download page URL, so the user still has a link
-            // even without metadata.
-            var emptyDate = DateTime.MinValue;
-            return new AddInVersion(fallbackVersion, fallbackCritical, fallbackUrl, DateTime.UtcNow, emptyDate, emptySha);
+            // this version as the local fallback, not a release read from the server. The fallback
+            // keeps the configured download page URL, so the user still has a link even without
+            // metadata.
+            return new AddInVersion(_appStateService.CurrentVersion, false, userConfig.AddInDownloadPageUrl, DateTime.UtcNow, DateTime.MinValue, string.Empty);
         }
         catch (HttpRequestException e)
         {

@@ -697,8 +697,7 @@ namespace Talrorex.Pdm.Infrastructure.GitService
             var jwtToken = handler.ReadJwtToken(accessToken);
 
             string username = jwtToken.Subject;
-            var payload = jwtToken.Payload as Dictionary<string, object>;
-            string email = payload!["email"].ToString();
+            string email = jwtToken.Payload["email"].ToString();
 
             return new RepositoryUserSettings(
                 Token: accessToken,
@@ -775,7 +774,7 @@ namespace Talrorex.Pdm.Infrastructure.GitService
                     continue; // malformed line
 
                 var metaPart = line.Substring(0, tabIndex).Trim();
-                var PathPart = line.Substring(tabIndex + 1).Trim();
+                var pathPart = line.Substring(tabIndex + 1).Trim();
 
                 // There are three fields: mode, blob SHA and stage number. The stage number is
                 // read but not used.
@@ -791,7 +790,7 @@ namespace Talrorex.Pdm.Infrastructure.GitService
                     continue;
 
                 blobs.Add(new FileBlob(
-                    Path: PathPart,
+                    Path: pathPart,
                     Blob: sha
                 ));
             }

@@ -40,11 +40,10 @@ namespace Talrorex.Pdm.Infrastructure.Solidworks
             // A null or non-array result from GetChildren gives an empty list. Children whose file
             // is absent on disk or whose path starts with "~$" are left out.
             var children = _component
-                .GetChildren() is not object[] children2
+                .GetChildren() is not object[] childObjects
                     ? []
-                    : children2
+                    : childObjects
                         .OfType<Component2>()
-                        .Where(child => child != null!)
                         .Select(c => new SolidworksComponent(c))
                         .Where(c => File.Exists(c.Path) && !c.Path.StartsWith("~$"));
 

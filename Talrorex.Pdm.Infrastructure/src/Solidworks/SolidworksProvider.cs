@@ -129,9 +129,7 @@ public class SolidworksProvider : ISolidworksProvider
     /// </summary>
     private static IEnumerable<ModelDoc2> GetOpenedDocumentsInternal()
     {
-        var app = App;
-
-        var doc = app.GetFirstDocument() as ModelDoc2;
+        var doc = App.GetFirstDocument() as ModelDoc2;
         
         while (doc != null)
         {
