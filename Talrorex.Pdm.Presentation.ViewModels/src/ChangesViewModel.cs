@@ -263,8 +263,7 @@ namespace Talrorex.Pdm.Presentation.ViewModels
             {
                 return false;
             }
-            var status = selectedItem.Status;
-            return (status & FileEntryStatus.Local) != 0;
+            return (selectedItem.Status & FileEntryStatus.Local) != 0;
         }
 
         /// <summary>
@@ -329,14 +328,14 @@ namespace Talrorex.Pdm.Presentation.ViewModels
         /// </summary>
         public void SetTree(IReadOnlyCollection<FileEntry> entries)
         {
-            IReadOnlyCollection<ChangeEntryViewModel> treeEntries = entries.Select(entry => new ChangeEntryViewModel(entry)).OrderBy(model => model.Name).AsIReadOnly();
+            IReadOnlyCollection<ChangeEntryViewModel> entryViewModels = entries.Select(entry => new ChangeEntryViewModel(entry)).OrderBy(model => model.Name).AsIReadOnly();
             TreeEntries.Clear();
             
-            TreeEntries.AddRange(treeEntries);
+            TreeEntries.AddRange(entryViewModels);
 
             FlatEntries.Clear();
             
-            FlatEntries.AddRange(treeEntries);
+            FlatEntries.AddRange(entryViewModels);
 
             // Refreshed before reading IsEmpty so the emptiness flag reflects the filter, not the
             // raw count.

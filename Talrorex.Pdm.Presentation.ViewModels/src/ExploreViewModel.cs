@@ -25,19 +25,19 @@ namespace Talrorex.Pdm.Presentation.ViewModels
         public FireTaskRelayCommand UndoCheckOutCommand { get; }
         public FireTaskRelayCommand OpenFileCommand { get; }
 
-        private TreeItemViewModel _treeItemViewModel;
+        private TreeItemViewModel _selectedItem;
         public TreeItemViewModel SelectedItem
         {
-            get { return _treeItemViewModel; }
+            get { return _selectedItem; }
             // Every command depends on the selection, so each is re-evaluated whenever it changes.
             set
             {
-                Set(ref _treeItemViewModel, value);
+                Set(ref _selectedItem, value);
                 OpenFileCommand.RaiseCanExecuteChanged();
                 UndoCheckOutCommand.RaiseCanExecuteChanged();
                 CheckOutCommand.RaiseCanExecuteChanged();
                 UpdateToLatestVersionCommand.RaiseCanExecuteChanged();
-                UpdateProperties(_treeItemViewModel);
+                UpdateProperties(_selectedItem);
             }
         }
         private bool _isBlocked;
