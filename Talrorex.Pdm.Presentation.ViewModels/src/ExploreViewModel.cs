@@ -61,7 +61,7 @@ namespace Talrorex.Pdm.Presentation.ViewModels
                 // out or locked.
                 return selectedItem is { FileEntryId: not null, IsCheckedOut: false, LockedBy: null };
             });
-            // Only an outdated item on the server (Outdated) has a newer version to fetch.
+            // Only an Outdated item has a newer version on the server to fetch.
             UpdateToLatestVersionCommand = new FireTaskRelayCommand(() => mediator.Publish(new UpdateToLatestVersionEvent(new[] { SelectedItem.Path })),
                 () => SelectedItem is { FileEntryId: not null } && (SelectedItem.Status & FileEntryStatus.Outdated) != 0);
             UndoCheckOutCommand = new FireTaskRelayCommand(() => mediator.Publish(new UndoCheckOutEvent(new[] { SelectedItem.Path })),
