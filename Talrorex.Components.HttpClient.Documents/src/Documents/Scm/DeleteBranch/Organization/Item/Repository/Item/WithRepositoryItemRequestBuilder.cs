@@ -12,13 +12,15 @@ namespace Talrorex.Components.HttpClient.Documents.Documents.Scm.DeleteBranch.Or
         /// <summary>
         /// Builds and executes requests for operations under \documents\Scm\deleteBranch\organization\{organization}\repository\{repository}\document{document}
         /// </summary>
+        /// <param name="document">Usage: document={document}</param>
         /// <returns>A <see cref="global::Talrorex.Components.HttpClient.Documents.Documents.Scm.DeleteBranch.Organization.Item.Repository.Item.DocumentWithDocument.DocumentWithDocumentRequestBuilder"/></returns>
-        public global::Talrorex.Components.HttpClient.Documents.Documents.Scm.DeleteBranch.Organization.Item.Repository.Item.DocumentWithDocument.DocumentWithDocumentRequestBuilder DocumentWithDocument()
+        public global::Talrorex.Components.HttpClient.Documents.Documents.Scm.DeleteBranch.Organization.Item.Repository.Item.DocumentWithDocument.DocumentWithDocumentRequestBuilder DocumentWithDocument(string document)
         {
-            // No "document" entry is added here. The child's "document{document}" segment is
-            // filled only from what these path parameters already hold. There is no slash between
-            // "document" and the value.
-            return new global::Talrorex.Components.HttpClient.Documents.Documents.Scm.DeleteBranch.Organization.Item.Repository.Item.DocumentWithDocument.DocumentWithDocumentRequestBuilder(PathParameters, RequestAdapter);
+            // The "document" entry fills the child's "document{document}" segment. There is no
+            // slash between "document" and the value.
+            var urlTplParams = new Dictionary<string, object>(PathParameters);
+            urlTplParams.Add("document", document);
+            return new global::Talrorex.Components.HttpClient.Documents.Documents.Scm.DeleteBranch.Organization.Item.Repository.Item.DocumentWithDocument.DocumentWithDocumentRequestBuilder(urlTplParams, RequestAdapter);
         }
         /// <summary>
         /// Instantiates a new <see cref="global::Talrorex.Components.HttpClient.Documents.Documents.Scm.DeleteBranch.Organization.Item.Repository.Item.WithRepositoryItemRequestBuilder"/> and sets the default values.
